@@ -1345,7 +1345,7 @@ namespace IAPTool
                         File.WriteAllText(selectedFile, string.Empty);
                         fix3SW = new StreamWriter(selectedFile, true);
                         // Column order must match the order in which timer1_Tick builds each row.
-                        fix3SW.WriteLine("utc(ymd),utc(hms),lon,lat,alt,velN,newlE,velD,heading,hdgAcc,posAccN,posAccE,posAccD,velAccN,velAccE,velAccD,pdop,vdop,hdop,sats,type");
+                        fix3SW.WriteLine("utc(ymd),utc(hms),lon,lat,alt,velN,velE,velD,heading,hdgAcc,posAccN,posAccE,posAccD,velAccN,velAccE,velAccD,pdop,vdop,hdop,sats,type");
                         buttonFix3Save.BackColor = System.Drawing.Color.Green;
                     }
                     catch
