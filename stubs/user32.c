@@ -1,7 +1,8 @@
 /* Stand-in for Windows' user32.dll under Mono, built into libuser32.so: the two calls Form1
- * declares, done on X11. FindWindow finds a top-level window by the title Mono gives it
- * (_NET_WM_NAME); PostMessage with WM_CLOSE asks that window to close with WM_DELETE_WINDOW,
- * which Mono turns into WM_CLOSE. Other messages are not sent. */
+ * declares, done on X11. FindWindow finds the first window, from the root down, whose
+ * _NET_WM_NAME (the title Mono gives it) is the title asked for; PostMessage with WM_CLOSE
+ * asks that window to close with WM_DELETE_WINDOW, which Mono turns into WM_CLOSE. Other
+ * messages are not sent. */
 #include <string.h>
 #include <X11/Xlib.h>
 
