@@ -454,6 +454,11 @@ namespace IAPTool
                             }
                             serialPort.Read(rxBuffer, 0, dataLen);
                             //暂存一份供解析和保存用
+                            // A batch that would outgrow the buffer starts again with the newest bytes.
+                            if (ulinkRxBufferIndex + dataLen > ulinkRxBuffer.Length)
+                            {
+                                ulinkRxBufferIndex = 0;
+                            }
                             Buffer.BlockCopy(rxBuffer, 0, ulinkRxBuffer, ulinkRxBufferIndex, dataLen);
                             ulinkRxBufferIndex += dataLen;
                             PrintRxText(rxBuffer, dataLen);
@@ -702,7 +707,9 @@ namespace IAPTool
             }
             catch
             {
-
+                // A value that no control takes, such as a baud index past its list, stops the
+                // fill; the controls stay writable.
+                paramUpdateLocked = false;
             }
         }
 

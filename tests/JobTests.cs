@@ -74,6 +74,12 @@ namespace IAPTool.Tests
                 bench.Get<RichTextBox>("richTextBoxTx0").Text = "CD";
                 bench.Get<Button>("button0Send").PerformClick();
                 Assert.True(Bench.Until(() => rx.Text == "\n41 42 \nCD"), rx.Text);
+
+                // An echo longer than the 2048-byte parse buffer is shown whole.
+                string big = new string('x', 2500) + "END";
+                bench.Get<RichTextBox>("richTextBoxTx0").Text = big;
+                bench.Get<Button>("button0Send").PerformClick();
+                Assert.True(Bench.Until(() => rx.Text.Replace("\n", "").EndsWith("CD" + big)), rx.Text.Length.ToString());
             }
         }
 
@@ -158,6 +164,18 @@ namespace IAPTool.Tests
                 Assert.Equal("1883", bench.Get<TextBox>("textBoxMqttPort").Text);
                 Assert.Equal(new[] { "READ reg 0 count 127" }, bench.Log("READ"));
                 Assert.Empty(bench.Log("WRITE"));
+
+                // User baud index 8, one past the list, written to the device from UART1 as Hex:
+                // a read of it still leaves the controls writable.
+                bench.Get<TabControl>("tabControl1").SelectedIndex = 0;
+                bench.Get<RadioButton>("radioButtonTxHEX").Checked = true;
+                bench.Get<RichTextBox>("richTextBoxTx0").Text = "55 AA 20 00 08 00 02 00 02 00 08 00 34 00";
+                bench.Get<Button>("button0Send").PerformClick();
+                Assert.True(Bench.Until(() => bench.Log("WRITE reg 4").Length == 1));
+                bench.Get<TabControl>("tabControl1").SelectedIndex = 5;
+                bench.Get<Button>("buttonParamRead").PerformClick();
+                bench.Get<CheckBox>("checkBoxMsgHdg").Checked = true;
+                Assert.Equal(new[] { "WRITE reg 0 count 1: 1F 00" }, bench.Log("WRITE reg 0"));
             }
         }
 
